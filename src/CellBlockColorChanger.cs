@@ -1,0 +1,22 @@
+using UnityEngine;
+
+public class CellBlockColorChanger : MonoBehaviour
+{
+    /// <summary>
+    /// Only read once in Awake; later changes have no effect.
+    /// </summary>
+    public bool Active = true;
+    private void Awake()
+    {
+        if (Active)
+        {
+            var color = Singleton<ColorManager>.Instance.GetCellBlockColor();
+            // Skips inactive children.
+            var collections = GetComponentsInChildren<ColorAdaptor>();
+            foreach (var item in collections)
+            {
+                item.SetColor(color);
+            }
+        }
+    }
+}
