@@ -1,0 +1,5 @@
+public enum FloorSeedDataType
+{
+    Random,
+    Authored
+}
