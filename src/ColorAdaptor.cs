@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ColorAdaptor : MonoBehaviour
+{
+    public Color Color;
+    public void SetColor(Color color) => Color = color;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ColorManager
+{
+    public Color CellBlockColor;
+    public Color GetCellBlockColor() => CellBlockColor;
+}
