@@ -12,8 +12,8 @@ public class CellBlockColorChanger : MonoBehaviour
         {
             var color = Singleton<ColorManager>.Instance.GetCellBlockColor();
             // Skips inactive children.
-            var collections = GetComponentsInChildren<ColorAdaptor>();
-            foreach (var item in collections)
+            var adaptors = GetComponentsInChildren<ColorAdaptor>();
+            foreach (var item in adaptors)
             {
                 item.SetColor(color);
             }
